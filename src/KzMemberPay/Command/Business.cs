@@ -1,0 +1,62 @@
+using KzMemberPay.Global;
+using KzMemberPay.Init;
+using KzMemberPay.Model;
+using KzMemberPay.Model.Professional;
+using KzMemberPay.tools;
+using System;
+using System.Runtime.Serialization.Json;
+using System.Web.Script.Serialization;
+
+namespace KzMemberPay.Command
+{
+    public class Business
+    {
+        private JavaService jService;
+        /// <summary>
+        /// Each new instance reads all configuration files again through InitConfig before creating
+        /// its service client.
+        /// </summary>
+        public Business() 
+        {
+            InitConfig myInitConfig = new InitConfig();
+            myInitConfig.Init();
+            jService = new JavaService();
+        }
+
+        #region 扫货配送订单相关
+
+        /// <summary>
+        /// 查询订单信息
+        /// </summary>
+        /// <param name="model"></param>
+        /// <returns></returns>
+        internal queryDistantDistributionOrderRet queryDistantDistributionOrderInfo(queryDistantDistributionOrderSend model)
+        {
+            // Overwrites the merchant, shop, operator and key fields of the caller's model with
+            // global settings, so values the caller set there are replaced.
+            queryDistantDistributionOrderRet jsonModel;
+            try
+            {
+                model.merchantId = GlobalResource.UserConfig["MerchantId"].ToString();
+                model.operId = GlobalResource.OperId;
+                model.operName = GlobalResource.OperName;
+                model.shopName = GlobalResource.ShopName;
+                model.shopId = GlobalResource.UserConfig["ShopId"].ToString();
+                model.keyt = GlobalResource.UserConfig["Key"].ToString();
+                jsonModel = jService.queryDistantDistributionOrderInfo(model);
+                return jsonModel;
+            }
+            catch (Exception)
+            {
+                // Any exception, whether from a missing setting or from the service call, becomes
+                // a result object instead of propagating.
+                jsonModel = new queryDistantDistributionOrderRet();
+                jsonModel.logicCode = "1";
+                jsonModel.resultMsg = "服务器不可用";
+                jsonModel.logicCode = "001";
+                return jsonModel;
+            }
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,133 @@
+using System;
+using System.Collections.Generic;
+using System.Net;
+using KzUpdate.weChat;
+using System.IO;
+using KzUpdate.weChat.Model;
+
+using System.Text;
+using Gma.QrCodeNet.Encoding;
+using Gma.QrCodeNet.Encoding.Windows.Render;
+using System.Web;
+
+using KzUpdate.BaseModel;
+using KzUpdate.LVDB.ModelBase;
+using KzUpdate.LVDB;
+using KzUpdate.Api;
+namespace KzUpdate
+{
+    public class CommonMethod
+    {
+        #region  获取配置文件中节点的值
+
+        internal static void SetConfigElement(string parentNodeName, string NodeName, string Text)
+        {
+        }
+
+        #endregion
+        #region 时间格式转换
+        /// <summary>
+        /// Formats a compact timestamp for display. Null, empty or 0-leading input returns an empty
+        /// string. With 14 or more characters, only the first 14 are used and the result is
+        /// yyyy-MM-dd HH:mm. Exactly 8 characters give yyyy-MM-dd.
+        /// </summary>
+        internal static string changeDate(string fOrderOverTime)
+        {
+            string changedDate = string.Empty;
+            if (!string.IsNullOrEmpty(fOrderOverTime))
+            {
+                if (fOrderOverTime.Substring(0, 1) != "0")
+                {
+                    if (fOrderOverTime.Length == 14)
+                    {
+                        // ParseExact throws on non-digit or out-of-range fields, and nothing here
+                        // catches it.
+                        changedDate = DateTime.ParseExact(fOrderOverTime, ("yyyyMMddHHmmss"), System.Globalization.CultureInfo.CurrentCulture).ToString("yyyy-MM-dd HH:mm");
+                    }
+                    else if (fOrderOverTime.Length > 14)
+                    {
+                        fOrderOverTime = fOrderOverTime.Substring(0, 14);
+                        changedDate = DateTime.ParseExact(fOrderOverTime, ("yyyyMMddHHmmss"), System.Globalization.CultureInfo.CurrentCulture).ToString("yyyy-MM-dd HH:mm");
+                    }
+                    else if (fOrderOverTime.Length < 14 && fOrderOverTime.Length != 8)
+                    {
+                        // Right-pads with zeros to 14 characters, so a 12-character value gains 00
+                        // seconds. Padding can leave month or day as 00, and ParseExact then
+                        // throws.
+                        int fOrderOverTimelength = fOrderOverTime.Length;
+                        for (int i = 0; i < 14 - fOrderOverTimelength; i++)
+                        {
+                            fOrderOverTime = fOrderOverTime + "0";
+                        }
+                        changedDate = DateTime.ParseExact(fOrderOverTime, ("yyyyMMddHHmmss"), System.Globalization.CultureInfo.CurrentCulture).ToString("yyyy-MM-dd HH:mm");
+
+                    }
+                    else if (fOrderOverTime.Length == 8)
+                    {
+                        changedDate = DateTime.ParseExact(fOrderOverTime, ("yyyyMMdd"), System.Globalization.CultureInfo.CurrentCulture).ToString("yyyy-MM-dd");
+
+                    }
+                }
+            }
+            return changedDate;
+        }
+
+        #endregion
+        #region HTTP下载文件到本地
+
+        /// <summary>
+        /// 获取远程文件
+        /// </summary>
+        /// <param name="remotePath"></param>
+        /// <returns></returns>
+        private List<string> GetDirectoryContents(string remotePath)
+        {
+            // Reads remotePath/config.txt as UTF-8, one entry per line. Reading stops at the first
+            // empty line, not only at end of file. NUL characters are stripped. Request failures
+            // propagate to the caller.
+            List<string> directoryContents = new List<string>();
+            string uri = remotePath + "/config.txt";
+            WebRequest ftpWebRequest = WebRequest.Create(uri);
+            WebResponse reponse = ftpWebRequest.GetResponse();
+            Stream responseStream = reponse.GetResponseStream();
+            StreamReader sr = new StreamReader(responseStream, Encoding.UTF8);
+            string dotOrDirectory = sr.ReadLine();
+            while (!string.IsNullOrEmpty(dotOrDirectory))
+            {
+                directoryContents.Add(dotOrDirectory.Replace("\0", ""));
+                dotOrDirectory = sr.ReadLine();
+            }
+            responseStream.Close();
+            sr.Close();
+            return directoryContents;
+        }
+
+        /// <summary>
+        /// 字节数组对比函数
+        /// </summary>
+        /// <param name="b1"></param>
+        /// <param name="b2"></param>
+        /// <returns></returns>
+        private int CompareBytes(byte[] b1, byte[] b2)
+        {
+            // Returns 0 only for two non-null arrays of equal length and content. Every other case
+            // returns -1, including both null; it never returns 1.
+            if (b1 == null || b2 == null)
+                return -1;
+
+            if (b1.Length != b2.Length)
+                return -1;
+
+            for (int i = 0; i < b1.Length; i++)
+            {
+                if (b1[i] != b2[i])
+                    return -1;
+            }
+
+            return 0;
+
+        }
+
+        #endregion
+    }
+}
