@@ -1,24 +1,33 @@
 using System;
 using System.Collections.Generic;
 using System.Net;
-using KzUpdate.weChat;
 using System.IO;
-using KzUpdate.weChat.Model;
 
 using System.Text;
-using Gma.QrCodeNet.Encoding;
-using Gma.QrCodeNet.Encoding.Windows.Render;
 using System.Web;
+using System.Xml;
 
-using KzUpdate.BaseModel;
-using KzUpdate.LVDB.ModelBase;
-using KzUpdate.LVDB;
-using KzUpdate.Api;
 namespace KzUpdate
 {
     public class CommonMethod
     {
         #region  获取配置文件中节点的值
+
+        /// <summary>
+        /// Reads the section nodeName of the XML file fileName in the program's own folder and
+        /// returns its child elements' names and inner texts.
+        /// </summary>
+        internal static Dictionary<string, string> GetConfigElement(string fileName, string nodeName)
+        {
+            Dictionary<string, string> elements = new Dictionary<string, string>();
+            XmlDocument doc = new XmlDocument();
+            doc.Load(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, fileName));
+            foreach (XmlNode node in doc.DocumentElement.SelectSingleNode(nodeName).ChildNodes)
+            {
+                if (node is XmlElement) elements[node.Name] = node.InnerText;
+            }
+            return elements;
+        }
 
         internal static void SetConfigElement(string parentNodeName, string NodeName, string Text)
         {

@@ -1,4 +1,5 @@
 using KzMemberPay.Global;
+using KzUpdate;
 
 namespace KzMemberPay.Init
 {
