@@ -60,13 +60,13 @@ namespace JavaServer
 
         private static void Answer(HttpListenerContext context, List<Dictionary<string, string>> orders, JavaScriptSerializer serializer)
         {
-            Dictionary<string, object> reply = new Dictionary<string, object>();
             if (context.Request.HttpMethod != "POST" || !context.Request.Url.AbsolutePath.EndsWith("/queryDistantDistributionOrderInfo"))
             {
                 context.Response.StatusCode = 404;
                 context.Response.Close();
                 return;
             }
+            Dictionary<string, object> reply = new Dictionary<string, object>();
             try
             {
                 string body = new StreamReader(context.Request.InputStream, Encoding.UTF8).ReadToEnd();
