@@ -59,14 +59,16 @@ namespace InstantDelivery
                 return;
             }
             page = queryPage;
+            List<ShortCutKey> states = GlobalResource.GetOrderStateTable();
+            List<ShortCutKey> types = GlobalResource.GettbordertypeTable();
             dgvOrder.Rows.Clear();
             foreach (queryDistantDistributionOrderDetail order in ret.orderList)
             {
                 dgvOrder.Rows.Add(order.fOrderNumber, order.fCusCode, order.fCusPhone,
                     CommonMethod.changeDate(order.fOrderPayTime),
-                    GetName(GlobalResource.GetOrderStateTable(), order.fOrderStateCode),
+                    GetName(states, order.fOrderStateCode),
                     CommonMethod.changeDate(order.fOrderDeliverTime),
-                    GetName(GlobalResource.GettbordertypeTable(), order.fOrderType));
+                    GetName(types, order.fOrderType));
             }
             btnPrev.Enabled = page > 1;
             btnNext.Enabled = page * model.rows < ret.total;
