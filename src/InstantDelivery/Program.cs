@@ -16,14 +16,14 @@ namespace InstantDelivery
             ConsoleHelper.hideConsole("");
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
-            // A WebException escaping the main form's message loop is caught and ignored, so the
-            // program then exits without any message.
+            // A WebException escaping the main form's message loop is shown before the program exits.
             try
             {
                 Application.Run(new Form1());
             }
-            catch (WebException)
+            catch (WebException ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
     }

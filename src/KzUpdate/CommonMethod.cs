@@ -97,17 +97,17 @@ namespace KzUpdate
             List<string> directoryContents = new List<string>();
             string uri = remotePath + "/config.txt";
             WebRequest ftpWebRequest = WebRequest.Create(uri);
-            WebResponse reponse = ftpWebRequest.GetResponse();
-            Stream responseStream = reponse.GetResponseStream();
-            StreamReader sr = new StreamReader(responseStream, Encoding.UTF8);
-            string dotOrDirectory = sr.ReadLine();
-            while (!string.IsNullOrEmpty(dotOrDirectory))
+            using (WebResponse reponse = ftpWebRequest.GetResponse())
+            using (Stream responseStream = reponse.GetResponseStream())
+            using (StreamReader sr = new StreamReader(responseStream, Encoding.UTF8))
             {
-                directoryContents.Add(dotOrDirectory.Replace("\0", ""));
-                dotOrDirectory = sr.ReadLine();
+                string dotOrDirectory = sr.ReadLine();
+                while (!string.IsNullOrEmpty(dotOrDirectory))
+                {
+                    directoryContents.Add(dotOrDirectory.Replace("\0", ""));
+                    dotOrDirectory = sr.ReadLine();
+                }
             }
-            responseStream.Close();
-            sr.Close();
             return directoryContents;
         }
 
