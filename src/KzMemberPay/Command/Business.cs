@@ -34,7 +34,6 @@ namespace KzMemberPay.Command
         {
             // Overwrites the merchant, shop, operator and key fields of the caller's model with
             // global settings, so values the caller set there are replaced.
-            queryDistantDistributionOrderRet jsonModel;
             try
             {
                 model.merchantId = GlobalResource.UserConfig["MerchantId"].ToString();
@@ -43,15 +42,13 @@ namespace KzMemberPay.Command
                 model.shopName = GlobalResource.ShopName;
                 model.shopId = GlobalResource.UserConfig["ShopId"].ToString();
                 model.keyt = GlobalResource.UserConfig["Key"].ToString();
-                jsonModel = jService.queryDistantDistributionOrderInfo(model);
-                return jsonModel;
+                return jService.queryDistantDistributionOrderInfo(model);
             }
             catch (Exception)
             {
                 // Any exception, whether from a missing setting or from the service call, becomes
                 // a result object instead of propagating.
-                jsonModel = new queryDistantDistributionOrderRet();
-                jsonModel.logicCode = "1";
+                queryDistantDistributionOrderRet jsonModel = new queryDistantDistributionOrderRet();
                 jsonModel.resultMsg = "服务器不可用";
                 jsonModel.logicCode = "001";
                 return jsonModel;
