@@ -36,12 +36,12 @@ namespace KzMemberPay.Command
             // global settings, so values the caller set there are replaced.
             try
             {
-                model.merchantId = GlobalResource.UserConfig["MerchantId"].ToString();
+                model.merchantId = GlobalResource.UserConfig["MerchantId"];
                 model.operId = GlobalResource.OperId;
                 model.operName = GlobalResource.OperName;
                 model.shopName = GlobalResource.ShopName;
-                model.shopId = GlobalResource.UserConfig["ShopId"].ToString();
-                model.keyt = GlobalResource.UserConfig["Key"].ToString();
+                model.shopId = GlobalResource.UserConfig["ShopId"];
+                model.keyt = GlobalResource.UserConfig["Key"];
                 return jService.queryDistantDistributionOrderInfo(model);
             }
             catch (Exception)

@@ -22,7 +22,7 @@ namespace KzMemberPay.Log
             try
             {
                 //日志是否开启记录
-                if (GlobalResource.BaseConfig["Log"].ToString() == "0") return "0";
+                if (GlobalResource.BaseConfig["Log"] == "0") return "0";
 
                 // Paths depend on the process's current directory, not the executable's folder, so
                 // the log location moves if the working directory changes.
