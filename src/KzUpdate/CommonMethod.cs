@@ -2,9 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Net;
 using System.IO;
-
 using System.Text;
-using System.Web;
 using System.Xml;
 
 namespace KzUpdate

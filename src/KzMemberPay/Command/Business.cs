@@ -1,11 +1,8 @@
 using KzMemberPay.Global;
 using KzMemberPay.Init;
-using KzMemberPay.Model;
 using KzMemberPay.Model.Professional;
 using KzMemberPay.tools;
 using System;
-using System.Runtime.Serialization.Json;
-using System.Web.Script.Serialization;
 
 namespace KzMemberPay.Command
 {

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using KzMemberPay.Global;
 
 namespace KzMemberPay.Global
 {
