@@ -94,16 +94,16 @@ namespace KzUpdate
             // propagate to the caller.
             List<string> directoryContents = new List<string>();
             string uri = remotePath + "/config.txt";
-            WebRequest ftpWebRequest = WebRequest.Create(uri);
-            using (WebResponse reponse = ftpWebRequest.GetResponse())
-            using (Stream responseStream = reponse.GetResponseStream())
+            WebRequest webRequest = WebRequest.Create(uri);
+            using (WebResponse response = webRequest.GetResponse())
+            using (Stream responseStream = response.GetResponseStream())
             using (StreamReader sr = new StreamReader(responseStream, Encoding.UTF8))
             {
-                string dotOrDirectory = sr.ReadLine();
-                while (!string.IsNullOrEmpty(dotOrDirectory))
+                string line = sr.ReadLine();
+                while (!string.IsNullOrEmpty(line))
                 {
-                    directoryContents.Add(dotOrDirectory.Replace("\0", ""));
-                    dotOrDirectory = sr.ReadLine();
+                    directoryContents.Add(line.Replace("\0", ""));
+                    line = sr.ReadLine();
                 }
             }
             return directoryContents;
