@@ -38,40 +38,40 @@ namespace KzUpdate
         /// string. With 14 or more characters, only the first 14 are used and the result is
         /// yyyy-MM-dd HH:mm. Exactly 8 characters give yyyy-MM-dd.
         /// </summary>
-        internal static string changeDate(string fOrderOverTime)
+        internal static string changeDate(string date)
         {
             string changedDate = string.Empty;
-            if (!string.IsNullOrEmpty(fOrderOverTime))
+            if (!string.IsNullOrEmpty(date))
             {
-                if (fOrderOverTime.Substring(0, 1) != "0")
+                if (date.Substring(0, 1) != "0")
                 {
-                    if (fOrderOverTime.Length == 14)
+                    if (date.Length == 14)
                     {
                         // ParseExact throws on non-digit or out-of-range fields, and nothing here
                         // catches it.
-                        changedDate = DateTime.ParseExact(fOrderOverTime, ("yyyyMMddHHmmss"), System.Globalization.CultureInfo.CurrentCulture).ToString("yyyy-MM-dd HH:mm");
+                        changedDate = DateTime.ParseExact(date, ("yyyyMMddHHmmss"), System.Globalization.CultureInfo.CurrentCulture).ToString("yyyy-MM-dd HH:mm");
                     }
-                    else if (fOrderOverTime.Length > 14)
+                    else if (date.Length > 14)
                     {
-                        fOrderOverTime = fOrderOverTime.Substring(0, 14);
-                        changedDate = DateTime.ParseExact(fOrderOverTime, ("yyyyMMddHHmmss"), System.Globalization.CultureInfo.CurrentCulture).ToString("yyyy-MM-dd HH:mm");
+                        date = date.Substring(0, 14);
+                        changedDate = DateTime.ParseExact(date, ("yyyyMMddHHmmss"), System.Globalization.CultureInfo.CurrentCulture).ToString("yyyy-MM-dd HH:mm");
                     }
-                    else if (fOrderOverTime.Length < 14 && fOrderOverTime.Length != 8)
+                    else if (date.Length < 14 && date.Length != 8)
                     {
                         // Right-pads with zeros to 14 characters, so a 12-character value gains 00
                         // seconds. Padding can leave month or day as 00, and ParseExact then
                         // throws.
-                        int fOrderOverTimelength = fOrderOverTime.Length;
-                        for (int i = 0; i < 14 - fOrderOverTimelength; i++)
+                        int dateLength = date.Length;
+                        for (int i = 0; i < 14 - dateLength; i++)
                         {
-                            fOrderOverTime = fOrderOverTime + "0";
+                            date = date + "0";
                         }
-                        changedDate = DateTime.ParseExact(fOrderOverTime, ("yyyyMMddHHmmss"), System.Globalization.CultureInfo.CurrentCulture).ToString("yyyy-MM-dd HH:mm");
+                        changedDate = DateTime.ParseExact(date, ("yyyyMMddHHmmss"), System.Globalization.CultureInfo.CurrentCulture).ToString("yyyy-MM-dd HH:mm");
 
                     }
-                    else if (fOrderOverTime.Length == 8)
+                    else if (date.Length == 8)
                     {
-                        changedDate = DateTime.ParseExact(fOrderOverTime, ("yyyyMMdd"), System.Globalization.CultureInfo.CurrentCulture).ToString("yyyy-MM-dd");
+                        changedDate = DateTime.ParseExact(date, ("yyyyMMdd"), System.Globalization.CultureInfo.CurrentCulture).ToString("yyyy-MM-dd");
 
                     }
                 }
