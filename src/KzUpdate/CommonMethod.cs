@@ -49,12 +49,12 @@ namespace KzUpdate
                     {
                         // ParseExact throws on non-digit or out-of-range fields, and nothing here
                         // catches it.
-                        changedDate = DateTime.ParseExact(date, ("yyyyMMddHHmmss"), System.Globalization.CultureInfo.CurrentCulture).ToString("yyyy-MM-dd HH:mm");
+                        changedDate = DateTime.ParseExact(date, "yyyyMMddHHmmss", System.Globalization.CultureInfo.CurrentCulture).ToString("yyyy-MM-dd HH:mm");
                     }
                     else if (date.Length > 14)
                     {
                         date = date.Substring(0, 14);
-                        changedDate = DateTime.ParseExact(date, ("yyyyMMddHHmmss"), System.Globalization.CultureInfo.CurrentCulture).ToString("yyyy-MM-dd HH:mm");
+                        changedDate = DateTime.ParseExact(date, "yyyyMMddHHmmss", System.Globalization.CultureInfo.CurrentCulture).ToString("yyyy-MM-dd HH:mm");
                     }
                     else if (date.Length < 14 && date.Length != 8)
                     {
@@ -66,12 +66,12 @@ namespace KzUpdate
                         {
                             date = date + "0";
                         }
-                        changedDate = DateTime.ParseExact(date, ("yyyyMMddHHmmss"), System.Globalization.CultureInfo.CurrentCulture).ToString("yyyy-MM-dd HH:mm");
+                        changedDate = DateTime.ParseExact(date, "yyyyMMddHHmmss", System.Globalization.CultureInfo.CurrentCulture).ToString("yyyy-MM-dd HH:mm");
 
                     }
                     else if (date.Length == 8)
                     {
-                        changedDate = DateTime.ParseExact(date, ("yyyyMMdd"), System.Globalization.CultureInfo.CurrentCulture).ToString("yyyy-MM-dd");
+                        changedDate = DateTime.ParseExact(date, "yyyyMMdd", System.Globalization.CultureInfo.CurrentCulture).ToString("yyyy-MM-dd");
 
                     }
                 }
