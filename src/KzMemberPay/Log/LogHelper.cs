@@ -32,7 +32,7 @@ namespace KzMemberPay.Log
                 }
                 // The date in the file name gives one file per day, for example
                 // LogFile(2024-01-31).txt.
-                string path = Directory.GetCurrentDirectory() + @"\KzLogs\LogFile(" + DateTime.Today.Date.ToString("yyyy-MM-dd") + ").txt";
+                string path = Directory.GetCurrentDirectory() + @"\KzLogs\LogFile(" + DateTime.Today.ToString("yyyy-MM-dd") + ").txt";
                 FileInfo objFile = new FileInfo(path);
                 if (!objFile.Exists)
                 {
